@@ -1,7 +1,7 @@
 namespace RadGridView_SL4_EntityFramework.Web.Models {
     using System;
     using System.ComponentModel.DataAnnotations;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     

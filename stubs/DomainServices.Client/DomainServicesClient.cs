@@ -190,16 +190,16 @@ namespace System.ServiceModel.DomainServices.Client
     /// </summary>
     public sealed class WebDomainClient<TContract> : DomainClient where TContract : class
     {
+        private readonly Uri serviceUri;
+
         public WebDomainClient(Uri serviceUri)
         {
-            this.ServiceUri = serviceUri.IsAbsoluteUri ? serviceUri : new Uri(new Uri(ConfigurationManager.AppSettings["WebApplicationAddress"]), serviceUri);
+            this.serviceUri = serviceUri.IsAbsoluteUri ? serviceUri : new Uri(new Uri(ConfigurationManager.AppSettings["WebApplicationAddress"]), serviceUri);
         }
-
-        public Uri ServiceUri { get; }
 
         protected internal override QueryResult<TEntity> Query<TEntity>(EntityQuery<TEntity> query, IEnumerable<Type> entityTypes)
         {
-            XElement result = XElement.Load(this.ServiceUri + "/" + query.QueryName);
+            XElement result = XElement.Load(this.serviceUri + "/" + query.QueryName);
             Func<XElement, Entity> read = element => Read(element, entityTypes.Single(type => type.Name == element.Name.LocalName));
             return new QueryResult<TEntity>
             {

@@ -8,14 +8,6 @@ namespace System.ServiceModel.DomainServices.Server
     }
 }
 
-namespace System.ServiceModel.DomainServices.Hosting
-{
-    [AttributeUsage(AttributeTargets.Class)]
-    public sealed class EnableClientAccessAttribute : Attribute
-    {
-    }
-}
-
 namespace System.ServiceModel.DomainServices.EntityFramework
 {
     using System.Data.Entity.Core.Objects;
@@ -41,6 +33,11 @@ namespace System.ServiceModel.DomainServices.Hosting
     using System.Web;
     using System.Web.Compilation;
     using System.Xml.Linq;
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class EnableClientAccessAttribute : Attribute
+    {
+    }
 
     /// <summary>
     /// Serves GET "Namespace-Of-The-Service.svc/QueryName" from an [EnableClientAccess] domain service:

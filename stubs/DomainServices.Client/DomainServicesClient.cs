@@ -134,9 +134,10 @@ namespace System.ServiceModel.DomainServices.Client
 
         internal override Entity Load(Entity entity)
         {
-            if (!this.entities.TryGetValue(entity.GetIdentity(), out TEntity loaded))
+            object identity = entity.GetIdentity();
+            if (!this.entities.TryGetValue(identity, out TEntity loaded))
             {
-                this.entities.Add(entity.GetIdentity(), loaded = (TEntity)entity);
+                this.entities.Add(identity, loaded = (TEntity)entity);
                 entity.EntitySet = this;
             }
             return loaded;

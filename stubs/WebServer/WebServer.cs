@@ -19,6 +19,7 @@ namespace WebServer
             var application = (WebServer)ApplicationHost.CreateApplicationHost(typeof(WebServer), "/", Path.GetFullPath(folder));
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + int.Parse(args[0]) + "/");
+            listener.IgnoreWriteExceptions = true;
             listener.Start();
             Console.WriteLine("Serving " + folder + " at " + string.Join(" ", listener.Prefixes));
             while (true)

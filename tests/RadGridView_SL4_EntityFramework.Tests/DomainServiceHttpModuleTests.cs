@@ -1,7 +1,11 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Xml.Linq;
+using Npgsql;
 using Xunit;
 
 namespace RadGridView_SL4_EntityFramework.Tests
@@ -55,6 +59,27 @@ namespace RadGridView_SL4_EntityFramework.Tests
             Assert.Equal(HttpStatusCode.NotFound, this.backEnd.StatusOf("RadGridView_SL4_EntityFramework-Web-Services-NoSuchService.svc/GetSalesOrderHeaders"));
             Assert.Equal(HttpStatusCode.NotFound, this.backEnd.StatusOf("RadGridView_SL4_EntityFramework-Web-Models-AdventureWorksEntities.svc/get_SalesOrderHeaders"));
             Assert.Equal(HttpStatusCode.NotFound, this.backEnd.StatusOf(Service + "/GetSalesOrders"));
+            Assert.Equal(HttpStatusCode.OK, this.backEnd.StatusOf(Service + "/GetSalesOrderDetails"));
+        }
+
+        [Fact]
+        public void AClientThatLeavesBeforeItsAnswerLeavesTheBackEndServing()
+        {
+            using (var connection = new NpgsqlConnection(ConnectionString))
+            {
+                connection.Open();
+                using (connection.BeginTransaction())
+                using (var client = new TcpClient())
+                {
+                    new NpgsqlCommand(@"LOCK TABLE dbo.""SalesOrderDetail""", connection).ExecuteNonQuery();
+                    client.Connect(IPAddress.Loopback, this.backEnd.Root.Port);
+                    byte[] request = Encoding.ASCII.GetBytes($"GET /{Service}/GetSalesOrderDetails HTTP/1.1\r\nHost: 127.0.0.1\r\n\r\n");
+                    client.GetStream().Write(request, 0, request.Length);
+                    Thread.Sleep(1000);
+                    client.LingerState = new LingerOption(true, 0);
+                }
+            }
+
             Assert.Equal(HttpStatusCode.OK, this.backEnd.StatusOf(Service + "/GetSalesOrderDetails"));
         }
 

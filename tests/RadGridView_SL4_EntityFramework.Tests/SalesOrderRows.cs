@@ -13,7 +13,7 @@ namespace RadGridView_SL4_EntityFramework.Tests
     /// </summary>
     public abstract class SalesOrderRows : IDisposable
     {
-        private static readonly string ConnectionString = new EntityConnectionStringBuilder(
+        protected static readonly string ConnectionString = new EntityConnectionStringBuilder(
             ConfigurationManager.ConnectionStrings["AdventureWorksEntities"].ConnectionString).ProviderConnectionString;
 
         protected SalesOrderRows()

@@ -21,7 +21,7 @@ namespace RadGridView_SL4_EntityFramework.Tests
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            string web = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../001_RadGridViewSL4EntityFramework/src/RadGridView_SL4_EntityFramework.Web");
+            string web = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../RadGridView_SL4_EntityFramework.Web");
             this.server = Process.Start(new ProcessStartInfo("mono", $"\"{Path.GetFullPath(web)}/bin/WebServer.exe\" {port}") { UseShellExecute = false, RedirectStandardOutput = true });
             this.server.StandardOutput.ReadLine();
             this.Root = new Uri($"http://127.0.0.1:{port}/");

@@ -389,7 +389,7 @@ namespace RadGridView_SL4_EntityFramework.Web.Models {
             }
             set {
                 ReportPropertyChanging("SalesOrderNumber");
-                _SalesOrderNumber = StructuralObject.SetValidValue(value, true);
+                _SalesOrderNumber = StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SalesOrderNumber");
             }
         }

@@ -183,7 +183,7 @@ namespace RadGridView_SL4_EntityFramework.Web.Models {
             }
             set {
                 this.ReportPropertyChanging("SalesOrderNumber");
-                this._SalesOrderNumber = StructuralObject.SetValidValue(value, true);
+                this._SalesOrderNumber = StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("SalesOrderNumber");
             }
         }

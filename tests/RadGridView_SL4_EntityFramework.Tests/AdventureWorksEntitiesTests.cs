@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.Entity;
 using RadGridView_SL4_EntityFramework.Web.Models;
 using Xunit;
@@ -21,6 +22,8 @@ namespace RadGridView_SL4_EntityFramework.Tests
             Assert.Equal(EntityState.Added, detail.EntityState);
             Assert.Equal("SalesOrderHeaders", context.ObjectStateManager.GetObjectStateEntry(header).EntitySet.Name);
             Assert.Equal("SalesOrderDetails", context.ObjectStateManager.GetObjectStateEntry(detail).EntitySet.Name);
+            Assert.Throws<ConstraintException>(() => header.SalesOrderNumber = null);
+            Assert.Equal("SO900004", header.SalesOrderNumber);
         }
     }
 }
